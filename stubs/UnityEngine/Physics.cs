@@ -107,37 +107,45 @@ namespace UnityEngine
 
     public static class LayerMask
     {
+        static List<string> layers;
+
         // The index of the name in the project's layer list, which Unity keeps in
         // ProjectSettings/TagManager.asset; -1 when no layer has that name.
         public static int NameToLayer(string layerName)
         {
-            string path = Path.Combine(AppContext.BaseDirectory, "ProjectSettings", "TagManager.asset");
+            if (layers == null)
+            {
+                layers = ReadLayers(Path.Combine(AppContext.BaseDirectory, "ProjectSettings", "TagManager.asset"));
+            }
+            return layers.IndexOf(layerName);
+        }
+
+        // The entries of the file's "layers:" list, in order; none when there is no file.
+        static List<string> ReadLayers(string path)
+        {
+            List<string> names = new List<string>();
             if (!File.Exists(path))
             {
-                return -1;
+                return names;
             }
-            int index = -1;
+            bool inList = false;
             foreach (string line in File.ReadLines(path))
             {
                 string item = line.Trim();
                 if (item == "layers:")
                 {
-                    index = 0;
+                    inList = true;
                 }
-                else if (index >= 0 && item.StartsWith("-"))
+                else if (inList && item.StartsWith("-"))
                 {
-                    if (item.Substring(1).Trim() == layerName)
-                    {
-                        return index;
-                    }
-                    index++;
+                    names.Add(item.Substring(1).Trim());
                 }
-                else if (index >= 0)
+                else if (inList)
                 {
                     break;
                 }
             }
-            return -1;
+            return names;
         }
     }
 }
