@@ -2938,8 +2938,8 @@ namespace Alchemy
             if (borderLine > 0)
             {
                 DrawBorderLine(tex, new Vector4(1, 1, 1, 1), borderLine);
-                tex.Apply();
             }
+            tex.Apply();
             var boundsSize = floor.GetComponent<MeshFilter>().mesh.bounds.size;
             var floorMeshRnd = floor.GetComponent<MeshRenderer>();
             floorMeshRnd.material.mainTextureScale = new Vector2(1, 1);
@@ -3123,8 +3123,8 @@ namespace Alchemy
             if (borderLine > 0)
             {
                 DrawBorderLine(tex, new Vector4(0, 1, 1, 0), borderLine);
-                tex.Apply();
             }
+            tex.Apply();
 
             var boundsSize = floor.GetComponent<MeshFilter>().mesh.bounds.size;
             var floorMeshRnd = floor.GetComponent<MeshRenderer>();
