@@ -1611,7 +1611,7 @@ namespace Alchemy
         public static Texture2D FengChePu32(Texture2D tex1, Texture2D tex2, Texture2D tex3, Texture2D tex4, Texture2D tex5, Texture2D tex6, Texture2D tex7, GameObject floor, ref Texture2D noBorderTex, int borderLine = 0)
         {
             // The same layout with seven strips of minSize / 7 (700 gives 100).
-            int minSize = GetMinSize(tex1, tex2, tex3, tex4, tex5);
+            int minSize = GetMinSize(tex1, tex2, tex3, tex4, tex5, tex6, tex7);
 
             Texture2D resultTexture = new Texture2D(minSize * 2, minSize * 2);
             Texture2D tex = new Texture2D(minSize, minSize);
@@ -2903,7 +2903,7 @@ namespace Alchemy
         {
             // Seven upright strips, each minSize / 7 wide (700 gives 100), in one square. The
             // border goes round the whole square.
-            int minSize = GetMinSize(tex1, tex2, tex3);
+            int minSize = GetMinSize(tex1, tex2, tex3, tex4, tex5, tex6, tex7);
 
             Texture2D tex = new Texture2D(minSize, minSize);
             Texture2D t1 = new Texture2D(minSize / 7, minSize);

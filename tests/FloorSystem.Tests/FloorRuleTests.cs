@@ -120,5 +120,21 @@ namespace Alchemy.Tests
             Assert.Equal(Floors.TileColor(2), tex.GetPixel(11, 0));
             Assert.Equal(Floors.TileColor(1), tex.GetPixel(12, 0));
         }
+
+        [Fact]
+        public void SevenStripPatternsSizeFromEveryTile()
+        {
+            Texture2D big = Floors.Tile(1, 120, 120);
+            Texture2D small = Floors.Tile(2, 40, 40);
+            GameObject floor = Floors.MakeL("stripFloor");
+            Texture2D noBorder = null;
+
+            Texture2D fengChe = FloorTiledMgr.FengChePu32(big, big, big, big, big, small, big, floor, ref noBorder);
+            Texture2D pingXing = FloorTiledMgr.PingXing71(big, big, big, small, big, big, big, floor, ref noBorder);
+
+            Assert.Equal(80, fengChe.width);
+            Assert.Equal(40, pingXing.width);
+        }
+
     }
 }
