@@ -827,8 +827,8 @@ namespace Alchemy
             Texture2D t1 = new Texture2D(h, minSize);
             Texture2D t2 = new Texture2D(h, minSize);
             Texture2D t3 = new Texture2D(minSize, h);
-            t1.SetPixels(tex1.GetPixels(0, 0, minSize, h));
-            t2.SetPixels(tex2.GetPixels(0, 0, minSize, h));
+            t1.SetPixels(tex1.GetPixels(0, 0, h, minSize));
+            t2.SetPixels(tex2.GetPixels(0, 0, h, minSize));
             t3.SetPixels(tex3.GetPixels(0, 0, minSize, h));
             noBorderTex = new Texture2D(h * 3, minSize);
             noBorderTex.SetPixels(0, 0, h, minSize, t1.GetPixels());

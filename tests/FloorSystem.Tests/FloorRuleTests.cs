@@ -136,5 +136,18 @@ namespace Alchemy.Tests
             Assert.Equal(40, pingXing.width);
         }
 
+        [Fact]
+        public void SanWeiYiTiReadsItsUprightBarsUpright()
+        {
+            Texture2D tile = Floors.Tile(1, 120, 120);
+            tile.SetPixel(0, 1, Marker);
+            Texture2D noBorder = null;
+
+            Texture2D tex = FloorTiledMgr.SanWeiYiTi(tile, Floors.Tile(2, 120, 120), Floors.Tile(3, 120, 120), Floors.MakeL("barFloor"), ref noBorder, 0);
+
+            Assert.Equal(Marker, tex.GetPixel(0, 1));
+            Assert.Equal(Floors.TileColor(1), tex.GetPixel(0, 2));
+        }
+
     }
 }
