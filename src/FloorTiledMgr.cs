@@ -1538,12 +1538,12 @@ namespace Alchemy
             // Each step pairs an upright bar with a lying bar beside it. The t2 step starts one
             // cell up and one cell right of the t1 step.
             s1.SetPixels(0, 0, minSize / 6, minSize / 3,
-                RotateArray<Color>(t1.GetPixels(), minSize / 3, minSize / 6, 90));
+                RotateArray<Color>(t1.GetPixels(), minSize / 6, minSize / 3, 90));
             s1.SetPixels(minSize / 6, 0, minSize / 3, minSize / 6, t1.GetPixels());
             s1.SetPixels(0, minSize / 3, minSize / 6, minSize / 6, t4.GetPixels());
 
             s1.SetPixels(minSize / 6, minSize / 6, minSize / 6, minSize / 3,
-                RotateArray<Color>(t2.GetPixels(), minSize / 3, minSize / 6, 90));
+                RotateArray<Color>(t2.GetPixels(), minSize / 6, minSize / 3, 90));
             s1.SetPixels(minSize / 3, minSize / 6, minSize / 6, minSize / 6, t5.GetPixels());
 
             s1.SetPixels(minSize / 3, minSize / 3, minSize / 6, minSize / 6, t3.GetPixels());
@@ -2086,10 +2086,10 @@ namespace Alchemy
             tex.SetPixels(minSize / 4, 0, minSize / 2, minSize / 4, t4.GetPixels());
             tex.SetPixels(minSize / 4 * 3, 0, minSize / 4, minSize / 4, t3.GetPixels());
             tex.SetPixels(0, minSize / 4, minSize / 4, minSize / 2,
-                RotateArray<Color>(t4.GetPixels(), minSize / 2, minSize / 4, 90));
+                RotateArray<Color>(t4.GetPixels(), minSize / 4, minSize / 2, 90));
             tex.SetPixels(minSize / 4, minSize / 4, minSize / 2, minSize / 2, t2.GetPixels());
             tex.SetPixels(minSize / 4 * 3, minSize / 4, minSize / 4, minSize / 2,
-                RotateArray<Color>(t4.GetPixels(), minSize / 2, minSize / 4, 90));
+                RotateArray<Color>(t4.GetPixels(), minSize / 4, minSize / 2, 90));
             tex.SetPixels(0, minSize / 4 * 3, minSize / 4, minSize / 4, t3.GetPixels());
             tex.SetPixels(minSize / 4, minSize / 4 * 3, minSize / 2, minSize / 4, t4.GetPixels());
             tex.SetPixels(minSize / 4 * 3, minSize / 4 * 3, minSize / 4, minSize / 4, t3.GetPixels());
@@ -2135,10 +2135,10 @@ namespace Alchemy
             tex.SetPixels(minSize / 4, 0, minSize / 2, minSize / 4, t4.GetPixels());
             tex.SetPixels(minSize / 4 * 3, 0, minSize / 4, minSize / 4, t3.GetPixels());
             tex.SetPixels(0, minSize / 4, minSize / 4, minSize / 2,
-                RotateArray<Color>(t4.GetPixels(), minSize / 2, minSize / 4, 90));
+                RotateArray<Color>(t4.GetPixels(), minSize / 4, minSize / 2, 90));
             tex.SetPixels(minSize / 4, minSize / 4, minSize / 2, minSize / 2, t2.GetPixels());
             tex.SetPixels(minSize / 4 * 3, minSize / 4, minSize / 4, minSize / 2,
-                RotateArray<Color>(t4.GetPixels(), minSize / 2, minSize / 4, 90));
+                RotateArray<Color>(t4.GetPixels(), minSize / 4, minSize / 2, 90));
             tex.SetPixels(0, minSize / 4 * 3, minSize / 4, minSize / 4, t3.GetPixels());
             tex.SetPixels(minSize / 4, minSize / 4 * 3, minSize / 2, minSize / 4, t4.GetPixels());
             tex.SetPixels(minSize / 4 * 3, minSize / 4 * 3, minSize / 4, minSize / 4, t3.GetPixels());
@@ -2163,7 +2163,7 @@ namespace Alchemy
             resultTexture.SetPixels(minSize / 2, 0, minSize, minSize, tex.GetPixels());
             resultTexture.SetPixels(0, minSize, minSize / 2, minSize / 2, t1.GetPixels());
             resultTexture.SetPixels(minSize / 2, minSize, minSize, minSize / 2,
-                RotateArray<Color>(otherTex.GetPixels(), minSize / 2, minSize, 90));
+                RotateArray<Color>(otherTex.GetPixels(), minSize, minSize / 2, 90));
             resultTexture.Apply();
 
             var boundsSize = floor.GetComponent<MeshFilter>().mesh.bounds.size;
@@ -2200,10 +2200,10 @@ namespace Alchemy
             tex.SetPixels(minSize / 4, 0, minSize / 2, minSize / 4, t5.GetPixels());
             tex.SetPixels(minSize / 4 * 3, 0, minSize / 4, minSize / 4, t4.GetPixels());
             tex.SetPixels(0, minSize / 4, minSize / 4, minSize / 2,
-                RotateArray<Color>(t5.GetPixels(), minSize / 2, minSize / 4, 90));
+                RotateArray<Color>(t5.GetPixels(), minSize / 4, minSize / 2, 90));
             tex.SetPixels(minSize / 4, minSize / 4, minSize / 2, minSize / 2, t3.GetPixels());
             tex.SetPixels(minSize / 4 * 3, minSize / 4, minSize / 4, minSize / 2,
-                RotateArray<Color>(t5.GetPixels(), minSize / 2, minSize / 4, 90));
+                RotateArray<Color>(t5.GetPixels(), minSize / 4, minSize / 2, 90));
             tex.SetPixels(0, minSize / 4 * 3, minSize / 4, minSize / 4, t4.GetPixels());
             tex.SetPixels(minSize / 4, minSize / 4 * 3, minSize / 2, minSize / 4, t5.GetPixels());
             tex.SetPixels(minSize / 4 * 3, minSize / 4 * 3, minSize / 4, minSize / 4, t4.GetPixels());
@@ -2215,7 +2215,7 @@ namespace Alchemy
             resultTexture.SetPixels(minSize / 4, 0, minSize, minSize, tex.GetPixels());
             resultTexture.SetPixels(0, minSize, minSize / 4, minSize / 4, t2.GetPixels());
             resultTexture.SetPixels(minSize / 4, minSize, minSize, minSize / 4,
-                RotateArray<Color>(otherTex.GetPixels(), minSize / 4, minSize, 90));
+                RotateArray<Color>(otherTex.GetPixels(), minSize, minSize / 4, 90));
             resultTexture.Apply();
 
             var boundsSize = floor.GetComponent<MeshFilter>().mesh.bounds.size;

@@ -12,6 +12,14 @@ namespace Alchemy.Tests
             return tex.GetPixel(x, y).Equals(FloorTiledMgr.borderColor);
         }
 
+        // A 120 square tile with its bottom-left pixel marked.
+        static Texture2D Marked(int k)
+        {
+            Texture2D tile = Floors.Tile(k, 120, 120);
+            tile.SetPixel(0, 0, Marker);
+            return tile;
+        }
+
         [Fact]
         public void ZhiPuBordersOnlyTheBottomRowsAndRightColumns()
         {
@@ -149,5 +157,25 @@ namespace Alchemy.Tests
             Assert.Equal(Floors.TileColor(1), tex.GetPixel(0, 2));
         }
 
+        [Fact]
+        public void QuarterTurnedBarsKeepTheirRowsAndColumns()
+        {
+            // Each marked pixel is where a tile's bottom-left pixel lands once its bar is turned
+            // upright, or once an upright strip is laid along the top.
+            GameObject floor = Floors.MakeL("barFloor");
+            Texture2D plain = Floors.Tile(2, 120, 120);
+            Texture2D noBorder = null;
+
+            Texture2D mofang3184 = FloorTiledMgr.MoFangPu3184(plain, plain, Marked(3), floor, ref noBorder);
+            Texture2D mofang38122 = FloorTiledMgr.MoFangPu38122(plain, plain, Marked(3), floor, ref noBorder);
+            Texture2D mofang3984 = FloorTiledMgr.MoFangPu3984(Marked(1), plain, Marked(3), floor, ref noBorder);
+            Texture2D yuGu = FloorTiledMgr.YuGuPin(Marked(1), plain, plain, floor, ref noBorder);
+
+            Assert.Equal(Marker, mofang3184.GetPixel(120, 89));
+            Assert.Equal(Marker, mofang38122.GetPixel(60, 149));
+            Assert.Equal(Marker, mofang3984.GetPixel(30, 89));
+            Assert.Equal(Marker, mofang3984.GetPixel(30, 149));
+            Assert.Equal(Marker, yuGu.GetPixel(0, 39));
+        }
     }
 }
