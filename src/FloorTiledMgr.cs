@@ -3083,7 +3083,7 @@ namespace Alchemy
 
             resultTexture.SetPixels(0, 0, minSize, minSize / 2, t1.GetPixels(0, minSize + minSize / 2, minSize, minSize / 2));
             resultTexture.SetPixels(0, minSize / 2, minSize, minSize + minSize / 2, t1.GetPixels(0, 0, minSize, minSize + minSize / 2));
-            resultTexture.SetPixels(minSize, 0, minSize, minSize / 4, t1.GetPixels(0, 0, minSize, minSize / 4));
+            resultTexture.SetPixels(minSize, 0, minSize, minSize / 4, t1.GetPixels(0, minSize + minSize / 4 * 3, minSize, minSize / 4));
             resultTexture.SetPixels(minSize, minSize / 4, minSize, minSize + minSize / 4 * 3, t1.GetPixels(0, 0, minSize, minSize + minSize / 4 * 3));
             resultTexture.SetPixels(minSize * 2, 0, minSize, minSize * 2, t1.GetPixels());
             resultTexture.SetPixels(minSize * 3, 0, minSize, minSize + minSize / 4 * 3, t1.GetPixels(0, minSize / 4, minSize, minSize + minSize / 4 * 3));
