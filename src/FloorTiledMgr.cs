@@ -3500,7 +3500,7 @@ namespace Alchemy
                 {
                     // Line j starts at triX + j, so successive lines are offset by one pixel along
                     // x, not measured at right angles to the slope.
-                    for (int i = triX + j, y = 0; y < i; y++)
+                    for (int i = triX + j, y = 0; y * k < i; y++)
                     {
                         tex.SetPixel(i - (int)(y * k), y, borderColor);
                     }
@@ -3510,7 +3510,7 @@ namespace Alchemy
             {
                 for (int j = 0; j < pixelW; j++)
                 {
-                    for (int i = triX + j, y = 0; y < i; y++)
+                    for (int i = triX + j, y = 0; y * k < i; y++)
                     {
                         tex.SetPixel(i - (int)(y * k), tex.height - y, borderColor);
                     }
@@ -3520,7 +3520,7 @@ namespace Alchemy
             {
                 for (int j = 0; j < pixelW; j++)
                 {
-                    for (int i = triX + j, y = 0; y < i; y++)
+                    for (int i = triX + j, y = 0; y * k < i; y++)
                     {
                         tex.SetPixel(tex.width - i + (int)(y * k), tex.height - y, borderColor);
                     }
@@ -3530,7 +3530,7 @@ namespace Alchemy
             {
                 for (int j = 0; j < pixelW; j++)
                 {
-                    for (int i = triX + j, y = 0; y < i; y++)
+                    for (int i = triX + j, y = 0; y * k < i; y++)
                     {
                         tex.SetPixel(tex.width - i + (int)(y * k), y, borderColor);
                     }
