@@ -345,9 +345,11 @@ namespace Alchemy
             noBorderTex = Object.Instantiate(tex);
             if (borderLine > 0)
             {
-                // The diagonal lines land just outside each triangle, at distances sLen to sLen +
-                // borderLine − 1 from the corner. The snapshot above keeps the half-width straight
-                // edges but none of these lines.
+                // The diagonal lines land at distances sLen to sLen + borderLine − 1 from the
+                // corner: just outside the bottom-left triangle. At the other corners they count
+                // from one past the edge, so they cover the triangle's outer row, or its outer two
+                // rows at the top-right. The snapshot above keeps the half-width straight edges
+                // but none of these lines.
                 DrawBorderLine(tex, new Vector4(1, 1, 1, 1), sLen, borderLine);
             }
             tex.Apply();
@@ -1958,7 +1960,7 @@ namespace Alchemy
         public static Texture2D MoFangPu246(Texture2D tex1, Texture2D tex2, GameObject floor, ref Texture2D noBorderTex, int borderLine = 0)
         {
             // tex is split along its anti-diagonal by two full-size triangles, tex1 below (x + y <
-            // minSize) and tex2 above. The 2 × 3 cells mix plain otherTex, the split square and
+            // minSize − 1) and tex2 above. The 2 × 3 cells mix plain otherTex, the split square and
             // its half turn, with otherTex at bottom-left and top-right.
             int minSize = GetMinSize(tex1, tex2);
 
@@ -3552,7 +3554,8 @@ namespace Alchemy
             int height = tex.height;
             // Example: sizeX = sizeY = 50 gives k = 1, so row 0 takes 50 pixels and row 49 takes 1
             // (x + y < 50). With sizeX and sizeY equal to the whole square, the x and z calls
-            // together cover it, split along the line x + y = size.
+            // together cover it. They meet on the line x + y = size − 1, which the later call
+            // takes.
             float k = (float)sizeX / (float)sizeY;
             if (dir.x > 0)
             {
@@ -3571,8 +3574,8 @@ namespace Alchemy
                 {
                     for (int x = 0; x < (int)(sizeX - y * k); x++)
                     {
-                        Color pixelColor = triTex.GetPixel(width - x, y);
-                        tex.SetPixel(width - x, y, pixelColor);
+                        Color pixelColor = triTex.GetPixel(width - 1 - x, y);
+                        tex.SetPixel(width - 1 - x, y, pixelColor);
                     }
                 }
             }
@@ -3582,8 +3585,8 @@ namespace Alchemy
                 {
                     for (int x = 0; x < (int)(sizeX - y * k); x++)
                     {
-                        Color pixelColor = triTex.GetPixel(width - x, height - y);
-                        tex.SetPixel(width - x, height - y, pixelColor);
+                        Color pixelColor = triTex.GetPixel(width - 1 - x, height - 1 - y);
+                        tex.SetPixel(width - 1 - x, height - 1 - y, pixelColor);
                     }
                 }
             }
@@ -3594,8 +3597,8 @@ namespace Alchemy
                 {
                     for (int x = 0; x < (int)(sizeX - y * k); x++)
                     {
-                        Color pixelColor = triTex.GetPixel(x, height - y);
-                        tex.SetPixel(x, height - y, pixelColor);
+                        Color pixelColor = triTex.GetPixel(x, height - 1 - y);
+                        tex.SetPixel(x, height - 1 - y, pixelColor);
                     }
                 }
             }
