@@ -39,31 +39,31 @@ namespace Alchemy
                 var vertex = mesh.vertices[i];
                 // Neighbours wrap around, so the mesh vertices are taken as one closed outline in
                 // order.
-                var min = mesh.vertices[i - 1 < 0 ? mesh.vertices.Length - 1 : i - 1];
-                var max = mesh.vertices[i + 1 > mesh.vertices.Length - 1 ? 0 : i + 1];
+                var prev = mesh.vertices[i - 1 < 0 ? mesh.vertices.Length - 1 : i - 1];
+                var next = mesh.vertices[i + 1 > mesh.vertices.Length - 1 ? 0 : i + 1];
                 //水平線
-                if (vertex.x == min.x && vertex.x == max.x) continue;
+                if (vertex.x == prev.x && vertex.x == next.x) continue;
                 //垂直線
-                else if (vertex.z == min.z && vertex.z == max.z) continue;
+                else if (vertex.z == prev.z && vertex.z == next.z) continue;
                 else listRealVertices.Add(vertex);
             }
             for (int i = 0; i < listRealVertices.Count; i++)
             {
                 var vertex = listRealVertices[i];
-                Vector3 min = listRealVertices[i - 1 < 0 ? listRealVertices.Count - 1 : i - 1];
-                Vector3 max = listRealVertices[i + 1 > listRealVertices.Count - 1 ? 0 : i + 1];
+                Vector3 prev = listRealVertices[i - 1 < 0 ? listRealVertices.Count - 1 : i - 1];
+                Vector3 next = listRealVertices[i + 1 > listRealVertices.Count - 1 ? 0 : i + 1];
 
                 float height = 0;
                 Vector3 other = Vector3.zero;
-                if (min.z == vertex.z)
+                if (prev.z == vertex.z)
                 {
-                    height = max.z - vertex.z;
-                    other = min;
+                    height = next.z - vertex.z;
+                    other = prev;
                 }
                 else
                 {
-                    height = min.z - vertex.z;
-                    other = max;
+                    height = prev.z - vertex.z;
+                    other = next;
                 }
                 // Tan(PI/4) is 1, so |x| equals |height| and b sits on a 45-degree diagonal
                 // between the two edges meeting at this corner.
@@ -138,11 +138,11 @@ namespace Alchemy
                 // The group is named "SideFloorGroup_" plus the floor name, so index 1 is the
                 // floor name up to its first underscore. A floor named floor0 gets the opposite
                 // winding.
-                bool isFloow0 = group.name.Split('_')[1] == "floor0" ? true : false;
+                bool isFloor0 = group.name.Split('_')[1] == "floor0" ? true : false;
                 // There are always four vertices, so this makes two triangles.
                 for (int j = 0; j < mesh.vertices.Length / 2; j++)
                 {
-                    if (isFloow0)
+                    if (isFloor0)
                     {
                         if (j == 0)
                         {
