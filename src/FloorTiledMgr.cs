@@ -741,12 +741,12 @@ namespace Alchemy
             // The vertical strip is drawn last, so it crosses over the horizontal one, and it
             // stops just below the top strip.
             resultTexture.SetPixels(0, h, Texture1.width, Texture1.height, Texture1.GetPixels());
-            var tex = Texture1.GetPixels(0, 0, minSize -  h, h);
+            var cutPixels = Texture1.GetPixels(0, 0, minSize -  h, h);
 
             // The cut is minSize − h wide and h tall, passed as h rows of minSize − h. It becomes
             // an h-wide column minSize − h tall, e.g. 300 for minSize 400.
-            var fuckingPixels = RotateArray<Color>(tex, h, minSize - h, 90);
-            resultTexture.SetPixels(h, 0, h, Texture1.width - h, fuckingPixels);
+            var turnedPixels = RotateArray<Color>(cutPixels, h, minSize - h, 90);
+            resultTexture.SetPixels(h, 0, h, Texture1.width - h, turnedPixels);
             resultTexture.Apply();
             var boundsSize = floor.GetComponent<MeshFilter>().mesh.bounds.size;
             var floorMeshRnd = floor.GetComponent<MeshRenderer>();
