@@ -3634,10 +3634,10 @@ namespace Alchemy
         // 按指定角度（90/180/270）旋转二维数组
         private static T[] RotateArray<T>(T[] arr, int row, int column, int angle)
         {
-            // arr_2 starts filled with default values (transparent black for Color). Only the
-            // three handled angles overwrite it, so any other angle returns that default-filled
-            // array of the same length.
-            T[] arr_2 = new T[arr.Length];
+            // The rotated array starts filled with default values (transparent black for Color).
+            // Only the three handled angles overwrite it, so any other angle returns that
+            // default-filled array of the same length.
+            T[] rotated = new T[arr.Length];
             switch (angle)
             {
                 case 90:
@@ -3647,7 +3647,7 @@ namespace Alchemy
                     {
                         for (int j = 1; j <= column; j++)
                         {
-                            arr_2[(column - j + 1) * row - (row - i) - 1] = arr[(i - 1) * column + j - 1];
+                            rotated[(column - j + 1) * row - (row - i) - 1] = arr[(i - 1) * column + j - 1];
                         }
                     }
                     break;
@@ -3660,7 +3660,7 @@ namespace Alchemy
                     {
                         for (int q = 0; q < column; q++)
                         {
-                            arr_2[(row - k) * column - q - 1] = arr[k * column + q];
+                            rotated[(row - k) * column - q - 1] = arr[k * column + q];
                         }
                     }
                     break;
@@ -3672,12 +3672,12 @@ namespace Alchemy
                     {
                         for (int m = 0; m < column; m++)
                         {
-                            arr_2[m * row + row - l - 1] = arr[l * column + m];
+                            rotated[m * row + row - l - 1] = arr[l * column + m];
                         }
                     }
                     break;
             }
-            return arr_2;
+            return rotated;
         }
 
         #endregion
