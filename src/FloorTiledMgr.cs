@@ -3493,7 +3493,7 @@ namespace Alchemy
             // the same corner mapping as the diagonal overload. k = triX / triY is how far x moves
             // per row. Example: triX 512, triY 301 gives k ≈ 1.70, so on row 100 the first line
             // sits at x = 512 − 170 = 342.
-            float k = (float)triX / (float)triY;
+            float k = (float)triX / triY;
             // Some callers reach here without a borderLine check. A pixelW of zero or less leaves
             // tex unchanged, because the outer loops never run.
             if (dir.x > 0)
@@ -3556,7 +3556,7 @@ namespace Alchemy
             // (x + y < 50). With sizeX and sizeY equal to the whole square, the x and z calls
             // together cover it. They meet on the line x + y = size − 1, which the later call
             // takes.
-            float k = (float)sizeX / (float)sizeY;
+            float k = (float)sizeX / sizeY;
             if (dir.x > 0)
             {
                 for (int y = 0; y < sizeY; y++)
